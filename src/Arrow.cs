@@ -21,8 +21,7 @@ public class Arrow : MonoBehaviour
     {
         if (other.CompareTag("CrowdMember"))
         {
-            GameObject audio = Instantiate(oneShotSound, transform.position, Quaternion.identity) as
-                      GameObject;
+            GameObject audio = Instantiate(oneShotSound, transform.position, Quaternion.identity);
             // Integer Random.Range excludes the max, so every clip can be picked; arrowHit must
             // not be empty.
             audio.GetComponent<AudioSource>().PlayOneShot(arrowHit[Random.Range(0, arrowHit.Length)]);
